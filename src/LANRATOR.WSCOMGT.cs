@@ -1,5 +1,4 @@
 using System;
-using System.CodeDom.Compiler;
 using System.IO;
 
 namespace LANRATOR.WSCOMGT
@@ -18,7 +17,7 @@ namespace LANRATOR.WSCOMGT
             {
                 if (File.Exists(Archivo))
                 {
-                    byte[] bFile = System.IO.File.ReadAllBytes(Archivo);
+                    byte[] bFile = File.ReadAllBytes(Archivo);
                     WSGT.Service1 OGTWSCOFIDI = new WSGT.Service1();
                     // Overrides the proxy's configured address with the caller's URL for this
                     // call.
